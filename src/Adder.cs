@@ -1,0 +1,51 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Adder : MonoBehaviour {
+	public GameObject triger;
+	public Image logo;
+	public bool started = false;
+	void Start () {
+
+	}
+
+	public void add(GameObject chapter){
+
+
+		
+		GameObject go =  Instantiate(chapter) as GameObject;
+		go.transform.parent = transform; 
+		go.transform.localPosition = new Vector3 (0f,0f,0f);
+		go.transform.localRotation = new Quaternion (0f,90f,0,90f);
+		// Child 0 is the fighter just spawned only while this object had no other children before,
+		// and every step below relies on that.
+		transform.GetChild (0).gameObject.AddComponent<anim_end> ();
+		transform.GetChild (0).gameObject.AddComponent<blockY> ();
+		transform.GetChild (0).gameObject.AddComponent<AudioSource> ();
+		transform.GetChild (0).gameObject.AddComponent<SoundUdar> ();
+
+		BoxCollider boxcollider =  transform.GetChild (0).gameObject.AddComponent<BoxCollider> ();
+		boxcollider.size = new Vector3 (1f,2.2f,1f);
+		boxcollider.center = new Vector3 (0f, 1f, 0f);
+
+		GameObject tres =  Instantiate(triger) as GameObject;
+
+		tres.transform.parent = transform.GetChild (0).gameObject.transform; 
+		tres.transform.localPosition = new Vector3 (0f,0f,0f);
+		tres.transform.localRotation = new Quaternion (0f,0f,0f,0f);
+
+		logo.sprite = transform.GetChild (0).GetComponent<set> ().logo;
+
+		GetComponent<comboController> ().anim = gameObject.transform.GetChild (0).GetComponent<Animator>();
+
+		// Physics is turned on only after the fighter is placed and has its collider.
+		rigidbody.isKinematic = false;
+
+		started = true;
+
+	}
+	
+	void Update () {
+	
+	}
+}
