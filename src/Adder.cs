@@ -15,10 +15,9 @@ public class Adder : MonoBehaviour {
 		
 		GameObject go =  Instantiate(chapter) as GameObject;
 		go.transform.parent = transform; 
+		go.transform.SetAsFirstSibling ();
 		go.transform.localPosition = new Vector3 (0f,0f,0f);
 		go.transform.localRotation = new Quaternion (0f,90f,0,90f);
-		// Child 0 is the fighter just spawned only while this object had no other children before,
-		// and every step below relies on that.
 		transform.GetChild (0).gameObject.AddComponent<anim_end> ();
 		transform.GetChild (0).gameObject.AddComponent<blockY> ();
 		transform.GetChild (0).gameObject.AddComponent<AudioSource> ();

@@ -1,0 +1,4 @@
+using UnityEngine;
+
+public class anim_end : MonoBehaviour {
+}
