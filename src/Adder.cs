@@ -31,7 +31,7 @@ public class Adder : MonoBehaviour {
 
 		tres.transform.parent = transform.GetChild (0).gameObject.transform; 
 		tres.transform.localPosition = new Vector3 (0f,0f,0f);
-		tres.transform.localRotation = new Quaternion (0f,0f,0f,0f);
+		tres.transform.localRotation = new Quaternion (0f,0f,0f,1f);
 
 		logo.sprite = transform.GetChild (0).GetComponent<set> ().logo;
 
