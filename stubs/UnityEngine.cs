@@ -1,4 +1,4 @@
-// Stand-in for the parts of Unity the scripts call; Unity does not run here.
+// Stand-in for the parts of Unity the scripts call.
 global using System.Numerics;
 using System.Collections.Generic;
 
