@@ -27,11 +27,11 @@ public class Adder : MonoBehaviour {
 		boxcollider.size = new Vector3 (1f,2.2f,1f);
 		boxcollider.center = new Vector3 (0f, 1f, 0f);
 
-		GameObject tres =  Instantiate(triger) as GameObject;
+		GameObject trigger =  Instantiate(triger) as GameObject;
 
-		tres.transform.parent = transform.GetChild (0).gameObject.transform; 
-		tres.transform.localPosition = new Vector3 (0f,0f,0f);
-		tres.transform.localRotation = new Quaternion (0f,0f,0f,1f);
+		trigger.transform.parent = transform.GetChild (0).gameObject.transform; 
+		trigger.transform.localPosition = new Vector3 (0f,0f,0f);
+		trigger.transform.localRotation = new Quaternion (0f,0f,0f,1f);
 
 		logo.sprite = transform.GetChild (0).GetComponent<set> ().logo;
 
